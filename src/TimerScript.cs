@@ -37,10 +37,12 @@ public class TimerScript : MonoBehaviour
 		if (TimerScript.stopCount == 0)
 		{
 			guiTime = Time.time - startTime;
+			seconds = (int)(guiTime % 60);
 			// This gives the hundredths within the current second, e.g. 3.47s gives 47.
 			fraction = (int)(guiTime * 100 % 100);
 			textTime = string.Format("{0:00}{1:00}", seconds, fraction);
 			UnityEngine.Debug.Log(textTime);
+			textField.text = textTime;
 		}
 	}
 
